@@ -1,0 +1,5 @@
+public class GameData
+{
+    public static GameData Instance = new();
+    public int Coin;
+}
