@@ -12,7 +12,7 @@ namespace UnityEngine.UI
 }
 namespace DG.Tweening
 {
-    public class Tween { public Tween OnComplete(Action action) { action(); return this; } }
+    public class Tween { public void OnComplete(Action action) { action(); } }
     public static class ShortcutExtensions
     {
         public static Tween DOMoveX(this UnityEngine.Transform target, float x, float duration)
