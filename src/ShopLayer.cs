@@ -31,8 +31,7 @@ public class ShopLayer : MonoBehaviour
     public void updateTotalCoin()
     {
         Text coin = transform.Find("bg").Find("coin").Find("num").gameObject.GetComponent<Text>();
-        // Appending an empty string converts the coin count to text.
-        coin.text = GameData.Instance.Coin + string.Empty;
+        coin.text = GameData.Instance.Coin.ToString();
         
     }
 }
